@@ -11,6 +11,7 @@ namespace MT4BackTester
 		private System.Windows.Forms.TextBox txtResultsFolder;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Button btnClose;
+		private System.Windows.Forms.Button btnResultsFolder;
 		private FolderBrowserDialog fbdOutput;
 		private System.Windows.Forms.Label label3;
 		private string _ResultsFolder;
@@ -70,6 +71,7 @@ namespace MT4BackTester
 			this.txtResultsFolder = new TextBox();
 			this.label2 = new Label();
 			this.btnClose = new Button();
+			this.btnResultsFolder = new Button();
 			this.fbdOutput = new FolderBrowserDialog();
 			this.label3 = new Label();
 			this.SuspendLayout();
@@ -87,6 +89,14 @@ namespace MT4BackTester
 			this.label2.Size = new System.Drawing.Size(98, 18);
 			this.label2.TabIndex = 15;
 			this.label2.Text = "結果出力先";
+			//btnResultsFolder
+			this.btnResultsFolder.Location = new System.Drawing.Point(351, 122);
+			this.btnResultsFolder.Name = "btnResultsFolder";
+			this.btnResultsFolder.Size = new System.Drawing.Size(71, 34);
+			this.btnResultsFolder.TabIndex = 17;
+			this.btnResultsFolder.Text = "参照";
+			this.btnResultsFolder.UseVisualStyleBackColor = true;
+			this.btnResultsFolder.Click += new EventHandler(this.btnResultsFolder_Click);
 			//btnClose
 			this.btnClose.Location = new System.Drawing.Point(432, 122);
 			this.btnClose.Name = "btnClose";
@@ -108,6 +118,7 @@ namespace MT4BackTester
 			this.ClientSize = new System.Drawing.Size(520, 171);
 			this.Controls.Add(this.label3);
 			this.Controls.Add(this.btnClose);
+			this.Controls.Add(this.btnResultsFolder);
 			this.Controls.Add(this.txtResultsFolder);
 			this.Controls.Add(this.label2);
 			this.Name = "frmMT4Settings";

@@ -60,7 +60,8 @@ namespace MT4BackTester
                     dtpDateFrom.Value = DateTime.Parse(sr.ReadLine());
                     dtpDateTo.Value = DateTime.Parse(sr.ReadLine());
                     SetReplaceReport(sr.ReadLine());
-                    SetEAList(sr.ReadLine());
+                    // Applied after ShowEAList below, once the list holds the EAs.
+                    string ea = sr.ReadLine();
                     SetMarge(sr.ReadLine());
                     string res = sr.ReadLine();
                     // A missing or empty line keeps the default of one concurrent terminal and
@@ -87,6 +88,7 @@ namespace MT4BackTester
                     DataFolder = sr.ReadLine();
 
                     ShowEAList();
+                    SetEAList(ea);
                 }
             }
             catch (FileNotFoundException)

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using MT4BackTester;
 using Xunit;
 
 // Every test changes the working folder, where the program reads and writes MT4BackTester.ini.
@@ -15,7 +14,7 @@ using Xunit;
 namespace MT4BackTester.Tests
 {
     /// <summary>
-    /// One run of the program in a fresh working folder, on a UI thread of its own. A timer
+    /// One run of the program in a fresh working folder, on the tests' one UI thread. A timer
     /// answers what opens on top of the main window: a message box is read into Messages and
     /// closed, any other modal dialog is handed to Dialog.
     /// </summary>

@@ -378,10 +378,13 @@ namespace MT4BackTester
                 }
                 while (true);
 
-                // 指定したスレッドの実行が終了するまで待機
-                for (int i = 0; i < ThreadCount; i++)
+                // 最後のファイルを起動したら、全スレッドの実行が終了するまで待機
+                if (remainingFile == totalTested - 1)
                 {
-                    if (th[i] != null) th[i].Join();
+                    for (int i = 0; i < ThreadCount; i++)
+                    {
+                        if (th[i] != null) th[i].Join();
+                    }
                 }
 
                 // 結果結合
@@ -394,7 +397,7 @@ namespace MT4BackTester
                 // 残りファイル＋１
                 remainingFile++;
 
-                // 進捗は、実行が終了したファイル数÷実行回数
+                // 進捗は、起動したファイル数÷実行回数 (最後のファイルは全スレッドの終了後)
                 progres = (int)((double)remainingFile / totalTested * 100);
 
                 // プログレスバー表示

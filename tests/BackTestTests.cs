@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using Xunit;
@@ -79,6 +80,26 @@ namespace MT4BackTester.Tests
                 Assert.InRange(reports, 1, 5);
                 Thread.Sleep(1500);
                 Assert.Equal(reports, Directory.GetFiles(results).Length);
+            });
+        }
+
+        [Fact]
+        public void BackTest_CancelledWhileTerminalRuns_DoesNotWaitForIt()
+        {
+            Session.Run(s =>
+            {
+                string install = s.NewFolder("slow"), terminal = Path.Combine(install, "terminal.exe");
+                File.WriteAllText(terminal, "#!/bin/sh\nsleep 5\n");
+                Process.Start("chmod", "+x " + terminal).WaitForExit();
+                string[] ini = Session.Ini("USDJPY,", "M15,M5,", "MACross,", s.NewFolder("results"), s.NewDataFolder());
+                ini[0] = install;
+                s.Open(ini);
+                s.Dialog = f => { if (f is ProgressForm) Session.Click(f, "btnCancel"); };
+                Stopwatch watch = Stopwatch.StartNew();
+                Session.Click(s.Main, "btnBackTest");
+
+                Assert.Equal(new[] { "実行を中止しました。" }, s.Messages);
+                Assert.InRange(watch.ElapsedMilliseconds, 0, 4000);
             });
         }
     }

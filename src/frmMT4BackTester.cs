@@ -673,27 +673,12 @@ namespace MT4BackTester
         {
             try
             {
-                // Empty folder boxes are skipped. Any exception, such as a missing
-                // tester\MT4BackTester folder, stops the whole run.
-                if (txtMT4InstallFolder1.Text.Trim() != string.Empty)
+                // The settings files are written under the data folder (WriteBackTestSetFile). A
+                // folder not made yet has nothing to clear; any other exception stops the whole run.
+                if ((DataFolder != null) && (DataFolder != String.Empty) && Directory.Exists(DataFolder + "\\tester\\MT4BackTester"))
                 {
                     // フォルダ下のファイルをクリア
-                    ClearFolder(txtMT4InstallFolder1.Text + "\\tester\\MT4BackTester");
-                }
-
-                if (txtMT4InstallFolder2.Text.Trim() != string.Empty)
-                {
-                    ClearFolder(txtMT4InstallFolder2.Text + "\\tester\\MT4BackTester");
-                }
-
-                if (txtMT4InstallFolder3.Text.Trim() != string.Empty)
-                {
-                    ClearFolder(txtMT4InstallFolder3.Text + "\\tester\\MT4BackTester");
-                }
-
-                if (txtMT4InstallFolder4.Text.Trim() != string.Empty)
-                {
-                    ClearFolder(txtMT4InstallFolder4.Text + "\\tester\\MT4BackTester");
+                    ClearFolder(DataFolder + "\\tester\\MT4BackTester");
                 }
             }
             catch (Exception e)

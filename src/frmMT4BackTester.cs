@@ -763,61 +763,58 @@ namespace MT4BackTester
             ArrayList vals;
             int start = 0;
 
-            for (int i = 0; i < ThreadCount; i++)
+            string[] files = Directory.GetFiles(ResultsFolder, "*.htm", System.IO.SearchOption.TopDirectoryOnly);
+
+            foreach (string file in files)
             {
-                // The folder is rescanned on each pass of this loop, once per configured terminal.
-                string[] files = Directory.GetFiles(ResultsFolder, "*.htm", System.IO.SearchOption.TopDirectoryOnly);
+                // ファイル名切り分け
+                File = Path.GetFileNameWithoutExtension(file);
+                // Names are split as <ea>_<6-char pair><period>. For example, "MyEA_USDJPYM15"
+                // gives "MyEA", "USDJPY" and "M15". The split is at the first '_', so an EA
+                // name must not contain one.
+                index = File.IndexOf('_');
+                eaName = File.Substring(0, index);
+                pair = File.Substring(index + 1, 6);
+                period = File.Substring(index + 7);
 
-                foreach (string file in files)
+                sr = new StreamReader(file);
+
+                // 必要な部分まで飛ばす
+                for (int j = 0; j < 37; j++)
                 {
-                    // ファイル名切り分け
-                    File = Path.GetFileNameWithoutExtension(file);
-                    // Names are split as <ea>_<6-char pair><period>. For example, "MyEA_USDJPYM15"
-                    // gives "MyEA", "USDJPY" and "M15". The split is at the first '_', so an EA
-                    // name must not contain one.
-                    index = File.IndexOf('_');
-                    eaName = File.Substring(0, index);
-                    pair = File.Substring(index + 1, 6);
-                    period = File.Substring(index + 7);
-
-                    sr = new StreamReader(file);
-
-                    // 必要な部分まで飛ばす
-                    for (int j = 0; j < 37; j++)
-                    {
-                        fileLine = sr.ReadLine();
-                    }
-
-                    while ((fileLine != null) && (fileLine != String.Empty))
-                    {
-                        DataRow dr = dt.NewRow();
-
-                        // EA名、通貨ペア、時間
-                        dr["ea"] = eaName;
-                        dr["pair"] = pair;
-                        dr["period"] = period;
-
-                        // パラメータ
-                        start = fileLine.IndexOf("title=");
-                        int end = fileLine.IndexOf("\"", start + 7);
-                        dr["parameter"] = fileLine.Substring(start + 7, end - (start + 7));
-                        start = end;
-
-                        // 各項目
-                        for (int j = 0; j < 6; j++)
-                        {
-                            vals = GetHtmlValues(fileLine, start);
-                            dr[j + 4] = vals[0];
-                            start = (int)vals[1];
-                        }
-                        dt.Rows.Add(dr);
-
-                        fileLine = sr.ReadLine();
-                    }
+                    fileLine = sr.ReadLine();
                 }
 
-                files.Initialize();
+                while ((fileLine != null) && (fileLine != String.Empty))
+                {
+                    DataRow dr = dt.NewRow();
+
+                    // EA名、通貨ペア、時間
+                    dr["ea"] = eaName;
+                    dr["pair"] = pair;
+                    dr["period"] = period;
+
+                    // パラメータ
+                    start = fileLine.IndexOf("title=");
+                    int end = fileLine.IndexOf("\"", start + 7);
+                    dr["parameter"] = fileLine.Substring(start + 7, end - (start + 7));
+                    start = end;
+
+                    // 各項目
+                    for (int j = 0; j < 6; j++)
+                    {
+                        vals = GetHtmlValues(fileLine, start);
+                        dr[j + 4] = vals[0];
+                        start = (int)vals[1];
+                    }
+                    dt.Rows.Add(dr);
+
+                    fileLine = sr.ReadLine();
+                }
+                sr.Close();
             }
+
+            files.Initialize();
 
             // 結果を出力
 

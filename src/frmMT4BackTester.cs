@@ -1173,9 +1173,9 @@ namespace MT4BackTester
             {
                 for (int i = 0; i < lstEA.Items.Count; i++)
                 {
-                    // The match is by substring, so an item is selected whenever its name appears
-                    // anywhere in the saved list.
-                    if (EA.IndexOf(lstEA.Items[i].ToString()) >= 0)
+                    // The saved list ends each name with a comma, so a name is matched whole: "MA"
+                    // is not selected by "MACross,".
+                    if (("," + EA).IndexOf("," + lstEA.Items[i].ToString() + ",") >= 0)
                     {
                         // .Selectedだと複数選択出来なかった
                         lstEA.SelectedIndices.Add(i);

@@ -24,7 +24,9 @@ namespace MT4BackTester.Tests
         {
             Session.Run(s =>
             {
-                string[] ini = Session.Ini("GBPJPY,EURJPY,USDJPY,", "M15,M5,M1 ,", "RsiBounce,", s.NewFolder("results"), s.NewDataFolder());
+                string data = s.NewDataFolder();
+                File.WriteAllText(Path.Combine(data, "MQL4", "Experts", "Bounce.ex4"), "");
+                string[] ini = Session.Ini("GBPJPY,EURJPY,USDJPY,", "M15,M5,M1 ,", "RsiBounce,", s.NewFolder("results"), data);
                 ini[3] = "1";
                 ini[5] = "false";
                 ini[16] = "10";

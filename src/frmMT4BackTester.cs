@@ -53,7 +53,7 @@ namespace MT4BackTester
                     SetPair(sr.ReadLine());
                     SetPeriod(sr.ReadLine());
                     SetTestModel(sr.ReadLine());
-                    SetOptimizetion(sr.ReadLine());
+                    SetOptimization(sr.ReadLine());
                     SetTestDateEnable(sr.ReadLine());
                     // DateTime.Parse uses the current culture, which matches the culture used by
                     // ToString when the dates were saved.
@@ -183,7 +183,7 @@ namespace MT4BackTester
 
             string results = string.Empty;
 
-            if (InuptCheck())
+            if (InputCheck())
             {
                 // 結果クリア
                 if (chkClear.Checked)
@@ -223,7 +223,7 @@ namespace MT4BackTester
                                         sb.AppendLine("TestPeriod=" + period.Text);
                                         sb.AppendLine("TestModel=" + GetTestModel());
                                         sb.AppendLine("TestSpread=" + cboSpread.Text);
-                                        sb.AppendLine("TestOptimization=" + GetOptimizetion());
+                                        sb.AppendLine("TestOptimization=" + GetOptimization());
                                         sb.AppendLine("TestDateEnable=" + GetTestDateEnable());
 
                                         // MT4ではyyyy.MM.ddのフォーマットになる
@@ -331,10 +331,10 @@ namespace MT4BackTester
             // 全体の実行回数
             int totalTested = backtestFile.Count;
             // プログレスバー
-            int progres = 0;
+            int progress = 0;
 
             // プログレスバー表示
-            bw.ReportProgress(progres, (progres.ToString() + "% 終了しました(" + remainingFile + "/" + totalTested + ")"));
+            bw.ReportProgress(progress, (progress.ToString() + "% 終了しました(" + remainingFile + "/" + totalTested + ")"));
             foreach (string param in backtestFile)
             {
                 // Free slots are polled once per second until this file is launched. Cancellation
@@ -398,10 +398,10 @@ namespace MT4BackTester
                 remainingFile++;
 
                 // 進捗は、起動したファイル数÷実行回数 (最後のファイルは全スレッドの終了後)
-                progres = (int)((double)remainingFile / totalTested * 100);
+                progress = (int)((double)remainingFile / totalTested * 100);
 
                 // プログレスバー表示
-                bw.ReportProgress(progres, (progres.ToString() + "% 終了しました(" + remainingFile + "/" + totalTested + ")"));
+                bw.ReportProgress(progress, (progress.ToString() + "% 終了しました(" + remainingFile + "/" + totalTested + ")"));
             }
         }
 
@@ -512,7 +512,7 @@ namespace MT4BackTester
                 sw.WriteLine(check);
 
                 sw.WriteLine(GetTestModel());
-                sw.WriteLine(GetOptimizetion());
+                sw.WriteLine(GetOptimization());
                 sw.WriteLine(GetTestDateEnable());
                 sw.WriteLine(dtpDateFrom.Value.ToString());
                 sw.WriteLine(dtpDateTo.Value.ToString());
@@ -589,7 +589,7 @@ namespace MT4BackTester
         /// <summary>
         /// 入力チェック
         /// </summary>
-        private bool InuptCheck()
+        private bool InputCheck()
         {
             // MT4のインストールフォルダのチェック
             if (txtMT4InstallFolder1.Text.Trim() == string.Empty)
@@ -840,8 +840,8 @@ namespace MT4BackTester
             dt.Columns.Add("total_trades");
             dt.Columns.Add("profit_factor");
             dt.Columns.Add("expected_payoff");
-            dt.Columns.Add("drowdwon");
-            dt.Columns.Add("drowdwon_percent");
+            dt.Columns.Add("drawdown");
+            dt.Columns.Add("drawdown_percent");
 
             return dt;
         }
@@ -992,7 +992,7 @@ namespace MT4BackTester
         /// <summary>
         /// 最適化実行チェック取得
         /// </summary>
-        private string GetOptimizetion()
+        private string GetOptimization()
         {
             if (chkOptimizer.Checked) return "true";
             return "false";
@@ -1098,7 +1098,7 @@ namespace MT4BackTester
         /// <summary>
         /// 最適化実行チェックのセット
         /// </summary>
-        private void SetOptimizetion(String optimizer)
+        private void SetOptimization(String optimizer)
         {
             if (optimizer == "true") chkOptimizer.Checked = true;
             else chkOptimizer.Checked = false;

@@ -324,17 +324,17 @@ namespace MT4BackTester
 
             // スレッド
             Thread[] th = new Thread[ThreadCount];
-            // 新規スレッドを実行可能か
-            bool enabledNewThread = false;
-            // 残りファイル数
-            int remainingFile = 0;
+            // 新規スレッドを起動したか
+            bool newThreadStarted = false;
+            // 起動したファイル数
+            int launchedFiles = 0;
             // 全体の実行回数
             int totalTested = backtestFile.Count;
             // プログレスバー
             int progress = 0;
 
             // プログレスバー表示
-            bw.ReportProgress(progress, (progress.ToString() + "% 終了しました(" + remainingFile + "/" + totalTested + ")"));
+            bw.ReportProgress(progress, (progress.ToString() + "% 終了しました(" + launchedFiles + "/" + totalTested + ")"));
             foreach (string param in backtestFile)
             {
                 // Free slots are polled once per second until this file is launched. Cancellation
@@ -361,16 +361,16 @@ namespace MT4BackTester
                             th[i] = new Thread(em.Run);
                             th[i].Start();
 
-                            enabledNewThread = true;
+                            newThreadStarted = true;
                             // Only one file is launched per pass. The flag tells the outer do-loop
                             // to move on to the next file.
                             break;
                         }
                     }
 
-                    if (enabledNewThread)
+                    if (newThreadStarted)
                     {
-                        enabledNewThread = false;
+                        newThreadStarted = false;
                         break;
                     }
 
@@ -379,7 +379,7 @@ namespace MT4BackTester
                 while (true);
 
                 // 最後のファイルを起動したら、全スレッドの実行が終了するまで待機
-                if (remainingFile == totalTested - 1)
+                if (launchedFiles == totalTested - 1)
                 {
                     for (int i = 0; i < ThreadCount; i++)
                     {
@@ -394,14 +394,14 @@ namespace MT4BackTester
                     ResultsMarge();
                 }
 
-                // 残りファイル＋１
-                remainingFile++;
+                // 起動したファイル数＋１
+                launchedFiles++;
 
                 // 進捗は、起動したファイル数÷実行回数 (最後のファイルは全スレッドの終了後)
-                progress = (int)((double)remainingFile / totalTested * 100);
+                progress = (int)((double)launchedFiles / totalTested * 100);
 
                 // プログレスバー表示
-                bw.ReportProgress(progress, (progress.ToString() + "% 終了しました(" + remainingFile + "/" + totalTested + ")"));
+                bw.ReportProgress(progress, (progress.ToString() + "% 終了しました(" + launchedFiles + "/" + totalTested + ")"));
             }
         }
 
@@ -721,13 +721,13 @@ namespace MT4BackTester
         /// インストールフォルダ取得
         /// </summary>
         /// <returns></returns>
-        private string GetInstallFolderName(int threadCount)
+        private string GetInstallFolderName(int slot)
         {
             string installFolder = string.Empty;
 
             // Slot numbers 1 to 4 map to the install folder boxes. Any other number yields an
             // empty string.
-            switch (threadCount)
+            switch (slot)
             {
                 case 1:
                     installFolder = txtMT4InstallFolder1.Text;

@@ -63,22 +63,22 @@ namespace MT4BackTester
                     // Applied after ShowEAList below, once the list holds the EAs.
                     string ea = sr.ReadLine();
                     SetMarge(sr.ReadLine());
-                    string res = sr.ReadLine();
+                    string threads = sr.ReadLine();
                     // A missing or empty line keeps the default of one concurrent terminal and
                     // leaves the radio buttons as they are.
-                    if (res != null && res != String.Empty)
+                    if (threads != null && threads != String.Empty)
                     {
-                        ThreadCount = Convert.ToInt32(res);
+                        ThreadCount = Convert.ToInt32(threads);
                         SetMulti();
                     }
                     txtMT4InstallFolder2.Text = sr.ReadLine();
                     txtMT4InstallFolder3.Text = sr.ReadLine();
                     txtMT4InstallFolder4.Text = sr.ReadLine();
                     SetClear(sr.ReadLine());
-                    string spr = sr.ReadLine();
+                    string spread = sr.ReadLine();
                     // If the file ends before this line, ReadLine returns null and the first item,
                     // "Current", is selected instead.
-                    if (spr != null) cboSpread.Text = spr;
+                    if (spread != null) cboSpread.Text = spread;
                     else cboSpread.SelectedIndex = 0;
                     ResultsFolder = sr.ReadLine();
                     SetChangeSettingFile(sr.ReadLine());
@@ -626,13 +626,13 @@ namespace MT4BackTester
             }
 
             // 通貨ペアにチェックが有るか
-            bool pairCase = false;
+            bool pairCheck = false;
             foreach (CheckBox pairChk in gbPair.Controls)
             {
-                if (pairChk.Checked) pairCase = true;
+                if (pairChk.Checked) pairCheck = true;
             }
 
-            if (pairCase == false)
+            if (pairCheck == false)
             {
                 MessageBox.Show("通貨ペアを選択してください。", "MT4BackTester", MessageBoxButtons.OK);
                 return false;
@@ -652,12 +652,12 @@ namespace MT4BackTester
             }
 
             // スプレッド
-            Double ele;
+            Double spread;
             // "Current" is passed to the tester literally. Any other value must parse as a number
             // and is written as typed.
             if (cboSpread.Text != "Current")
             {
-                if (Double.TryParse(cboSpread.Text, out ele) == false)
+                if (Double.TryParse(cboSpread.Text, out spread) == false)
                 {
                     MessageBox.Show("スプレッドにはCurrentまたは数値を入力してください");
                     return false;
@@ -751,7 +751,7 @@ namespace MT4BackTester
         /// </summary>
         private void ResultsMarge()
         {
-            string File, eaName, pair, period;
+            string fileName, eaName, pair, period;
             int index = 0;
             string fileLine = string.Empty;
             StreamReader sr;
@@ -768,14 +768,14 @@ namespace MT4BackTester
             foreach (string file in files)
             {
                 // ファイル名切り分け
-                File = Path.GetFileNameWithoutExtension(file);
+                fileName = Path.GetFileNameWithoutExtension(file);
                 // Names are split as <ea>_<6-char pair><period>. For example, "MyEA_USDJPYM15"
                 // gives "MyEA", "USDJPY" and "M15". The split is at the first '_', so an EA
                 // name must not contain one.
-                index = File.IndexOf('_');
-                eaName = File.Substring(0, index);
-                pair = File.Substring(index + 1, 6);
-                period = File.Substring(index + 7);
+                index = fileName.IndexOf('_');
+                eaName = fileName.Substring(0, index);
+                pair = fileName.Substring(index + 1, 6);
+                period = fileName.Substring(index + 7);
 
                 sr = new StreamReader(file);
 
@@ -1167,15 +1167,15 @@ namespace MT4BackTester
         /// <summary>
         /// EAリストボックスのセット
         /// </summary>
-        private void SetEAList(string EA)
+        private void SetEAList(string eaLists)
         {
-            if ((EA != null) && (EA != String.Empty))
+            if ((eaLists != null) && (eaLists != String.Empty))
             {
                 for (int i = 0; i < lstEA.Items.Count; i++)
                 {
                     // The saved list ends each name with a comma, so a name is matched whole: "MA"
                     // is not selected by "MACross,".
-                    if (("," + EA).IndexOf("," + lstEA.Items[i].ToString() + ",") >= 0)
+                    if (("," + eaLists).IndexOf("," + lstEA.Items[i].ToString() + ",") >= 0)
                     {
                         // .Selectedだと複数選択出来なかった
                         lstEA.SelectedIndices.Add(i);

@@ -272,10 +272,6 @@ namespace MT4BackTester
                                         backtestFile = WriteBackTestSetFile(DataFolder, lstEA.SelectedItems[i].ToString(), pair.Text, period.Text, sb, fromDate.Year);
                                         alBacktestFile.Add(backtestFile);
 
-                                        WriteBackTestSetFile(DataFolder, lstEA.SelectedItems[i].ToString(), pair.Text, period.Text, sb, fromDate.Year);
-                                        WriteBackTestSetFile(DataFolder, lstEA.SelectedItems[i].ToString(), pair.Text, period.Text, sb, fromDate.Year);
-                                        WriteBackTestSetFile(DataFolder, lstEA.SelectedItems[i].ToString(), pair.Text, period.Text, sb, fromDate.Year);
-
                                         // The builder is reset so that the next job's settings do
                                         // not accumulate onto this one.
                                         sb.Length = 0;

@@ -177,8 +177,6 @@ namespace MT4BackTester
         {
             StringBuilder sb = new StringBuilder();
 
-            string backtestFile = string.Empty;
-
             ArrayList alBacktestFile = new ArrayList();
 
             string results = string.Empty;
@@ -269,8 +267,7 @@ namespace MT4BackTester
 
                                         // The path comes back empty when DataFolder is not set. It
                                         // is still added to the job list.
-                                        backtestFile = WriteBackTestSetFile(DataFolder, lstEA.SelectedItems[i].ToString(), pair.Text, period.Text, sb, fromDate.Year);
-                                        alBacktestFile.Add(backtestFile);
+                                        alBacktestFile.Add(WriteBackTestSetFile(DataFolder, lstEA.SelectedItems[i].ToString(), pair.Text, period.Text, sb, fromDate.Year));
 
                                         // The builder is reset so that the next job's settings do
                                         // not accumulate onto this one.
@@ -296,8 +293,7 @@ namespace MT4BackTester
                 else if (result == DialogResult.Abort)
                 {
                     // On Abort, the dialog exposes the exception through Error.
-                    Exception ex = form.Error;
-                    MessageBox.Show("エラー: " + ex.Message);
+                    MessageBox.Show("エラー: " + form.Error.Message);
                 }
                 else if (result == DialogResult.OK)
                 {
@@ -1204,9 +1200,8 @@ namespace MT4BackTester
         /// </summary>
         private void btnSetting_Click(object sender, EventArgs e)
         {
-            int no = System.Convert.ToInt32(((Button)sender).Tag);
             frmMT4Settings s = new frmMT4Settings();
-            s.InstallNumber = no;
+            s.InstallNumber = System.Convert.ToInt32(((Button)sender).Tag);
             s.ResultsFolder = ResultsFolder;
             s.StartPosition = FormStartPosition.CenterParent;
             s.ShowDialog();
@@ -1220,9 +1215,8 @@ namespace MT4BackTester
         /// </summary>
         private void btnDataFolder_Click(object sender, EventArgs e)
         {
-            int no = System.Convert.ToInt32(((Button)sender).Tag);
             frmDataFolderSettings s = new frmDataFolderSettings();
-            s.InstallNumber = no;
+            s.InstallNumber = System.Convert.ToInt32(((Button)sender).Tag);
             s.ResultsFolder = DataFolder;
             s.StartPosition = FormStartPosition.CenterParent;
             s.ShowDialog();

@@ -897,9 +897,8 @@ namespace MT4BackTester
                         sw.WriteLine("<tr bgcolor='#E0E0E0' align=right>");
                         isWhiteRow = false;
                     }
-                    // 10 is the column count defined in CreateDataTable, in the same order as
-                    // GetHtmlTableHeader.
-                    for (int i = 0; i < 10; i++)
+                    // The columns of CreateDataTable, in the same order as GetHtmlTableHeader.
+                    for (int i = 0; i < htmlView.Table.Columns.Count; i++)
                     {
                         sw.WriteLine("<td class=mspt>");
                         sw.WriteLine(data[i]);
